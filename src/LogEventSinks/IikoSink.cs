@@ -16,20 +16,20 @@ namespace Plugin.Extension.LogEventSinks
         }
         
         /// <summary>
-        /// Only Error and Information keep their level. Verbose, Debug, Warning and Fatal all reach
-        /// the host log as Warn, so a Fatal event is not written as Error.
+        /// Error and Fatal reach the host log as Error, Information as Info. Verbose, Debug and
+        /// Warning all reach it as Warn.
         /// </summary>
         public void Emit(LogEvent logEvent)
         {
             var message = logEvent.RenderMessage(_formatProvider);
 
-            // An Error event's exception goes to the host only through this branch. Exceptions on
-            // other levels are dropped, and only the rendered text is kept.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            // An Error or Fatal event's exception goes to the host only through this branch. Exceptions
+            // on other levels are dropped, and only the rendered text is kept.
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
             }
-            else if (logEvent.Level == LogEventLevel.Error)
+            else if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
             }
